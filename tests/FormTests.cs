@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -55,9 +56,12 @@ namespace WindowsApplication1.Tests
 		}
 
 		[Fact]
-		public void TrayMenuShowsWindow()
+		public void TrayIconAndMenuShowWindow()
 		{
 			Start();
+			form.Visible = false;
+			typeof(NotifyIcon).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.NotifyIcon1, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+			Assert.True(form.Visible);
 			form.Visible = false;
 			form.メインウィンドウ表示ToolStripMenuItem.PerformClick();
 			Assert.True(form.Visible);

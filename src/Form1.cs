@@ -15,6 +15,7 @@ namespace WindowsApplication1
 	private string StatusTVTest;
 	private string StatusTVRec;
 	private int ProcID;
+	private IntPtr hWndShownTopTitle;
 	
 	[DllImport("user32.dll", EntryPoint = "FindWindow", CharSet = CharSet.Auto)]
 	public static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
@@ -143,7 +144,10 @@ namespace WindowsApplication1
 			}
 			hWndAccessChildChild = (IntPtr)FindWindowEx((int)hWndTopTitle, (int)hWndAccessChild, "Static", null);
 			if (hWndAccessChildChild.Equals(IntPtr.Zero)) {
-				Microsoft.VisualBasic.Interaction.MsgBox("Microsoft Access は起動していますが何も開いていません", MsgBoxStyle.OkOnly);
+				if (!hWndTopTitle.Equals(hWndShownTopTitle)) {
+					hWndShownTopTitle = hWndTopTitle;
+					Microsoft.VisualBasic.Interaction.MsgBox("Microsoft Access は起動していますが何も開いていません", MsgBoxStyle.OkOnly);
+				}
 				return;
 			}
 			textLen = GetWindowTextLength(hWndAccessChildChild);

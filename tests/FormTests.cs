@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -119,17 +121,23 @@ namespace WindowsApplication1.Tests
 		}
 
 		[Theory]
-		[InlineData("1.0.2より新しいファームウェアです。", "OK", true)]
-		[InlineData("更新してください", "1.0.2より新しいファームウェアです。", true)]
-		[InlineData("更新してください", "OK", false)]
-		public void ClosesFirmwareWarning(string first, string second, bool closed)
+		[InlineData("1.0.2より新しいファームウェアです。", "OK", true, 0)]
+		[InlineData("更新してください", "1.0.2より新しいファームウェアです。", true, 0)]
+		[InlineData("更新してください", "OK", false, 0)]
+		[InlineData("更新してください", "", false, 1)]
+		public void ClosesFirmwareWarning(string first, string second, bool closed, int boxes)
 		{
 			Start();
+			var shown = new HashSet<Form>();
+			var closer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true }; // ticks inside a message box's own loop
+			closer.Tick += (sender, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(other => other != form).ToList()) { shown.Add(box); box.Close(); } };
 			Run("TVTest", "警告 " + first + " " + second);
 			Assert.True(SpinWait.SpinUntil(() => Form1.FindWindow(null, "警告") != IntPtr.Zero, 5000));
 			DateTime ticks = DateTime.Now.AddSeconds(1.5);
 			Pump(() => DateTime.Now > ticks || Form1.FindWindow(null, "警告") == IntPtr.Zero);
 			Assert.Equal(closed, Form1.FindWindow(null, "警告") == IntPtr.Zero);
+			closer.Dispose();
+			Assert.Equal(boxes, shown.Count);
 		}
 
 		[Fact]

@@ -169,6 +169,9 @@ namespace WindowsApplication1
 	
 	private void Form1_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 	{
+		if ((e as System.Windows.Forms.FormClosingEventArgs)?.CloseReason == System.Windows.Forms.CloseReason.WindowsShutDown) {
+			return;
+		}
 		e.Cancel = true;
 		this.Visible = false;
 		WindowState = System.Windows.Forms.FormWindowState.Minimized;

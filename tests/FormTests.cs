@@ -80,6 +80,9 @@ namespace WindowsApplication1.Tests
 			form.Close();
 			Assert.False(form.Visible);
 			Assert.False(form.IsDisposed);
+			var shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false); // as .NET raises Closing on logoff or shutdown
+			typeof(Form).GetMethod("OnClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { shutdown });
+			Assert.False(shutdown.Cancel);
 		}
 
 		[Fact]

@@ -112,7 +112,7 @@ namespace WindowsApplication1
 				}
 				if ((Label10.Text ?? "") != ("")) {
 					Process[] processes = Process.GetProcessesByName("ehshell");
-					foreach (Process foundProcess in tvTestProcesses)
+					foreach (Process foundProcess in processes)
 					{
 						foundProcess.CloseMainWindow();
 					}

@@ -100,7 +100,7 @@ namespace WindowsApplication1
 		if ((((Label6.Text ?? "") == ("")) && ((StatusWMC ?? "") != (""))) || (((Label13.Text ?? "") != "") && ((StatusTVRec ?? "") == ""))) {
 			if ((Label7.Text ?? "") != ("")) {
 				IntPtr objWindow = FindWindow("BWTHelper", null);
-				if ((!objWindow.Equals((object)(IntPtr.Zero)))) {
+				if (!objWindow.Equals(IntPtr.Zero)) {
 					var SendResult = SendMessage(objWindow, WM_CLOSE, 0, 0);
 				}
 			}
@@ -124,7 +124,7 @@ namespace WindowsApplication1
 		IntPtr hWndAccessChildChild  ,hWndAccessChild;
 		int textLen;
 		hWndTopTitle = FindWindow(null, "警告");
-		if ((!hWndTopTitle.Equals((object)(IntPtr.Zero)))) {
+		if (!hWndTopTitle.Equals(IntPtr.Zero)) {
 			hWndAccessChild = (IntPtr)FindWindowEx((int)hWndTopTitle, 0, "Static", null);
 			if (hWndAccessChild.Equals(IntPtr.Zero)) {
 				return;
@@ -217,7 +217,7 @@ namespace WindowsApplication1
 	{
 		if ((Label10.Text ?? "") != ("")) {
 			IntPtr objWindow = FindWindow("TVTest", null);
-			if ((!objWindow.Equals((object)(IntPtr.Zero)))) {
+			if (!objWindow.Equals(IntPtr.Zero)) {
 				var SendResult = SendMessage(objWindow, WM_CLOSE, 0, 0);
 			}
 		}

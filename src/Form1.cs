@@ -101,7 +101,7 @@ namespace WindowsApplication1
 			if ((Label7.Text ?? "") != ("")) {
 				IntPtr objWindow = FindWindow("BWTHelper", null);
 				if (!objWindow.Equals(IntPtr.Zero)) {
-					var SendResult = SendMessage(objWindow, WM_CLOSE, 0, 0);
+					SendMessage(objWindow, WM_CLOSE, 0, 0);
 				}
 			}
 			if ((Label10.Text ?? "") != ("")) {
@@ -137,7 +137,7 @@ namespace WindowsApplication1
 				gottextLen = GetWindowText(hWndAccessChild, sb, sb.Capacity);
 				if (gottextLen > 0) {
 					if ((Strings.InStr(sb.ToString(), "1.0.2より新しいファームウェアです。", CompareMethod.Binary) != 0)) {
-						var SendResult = SendMessage(hWndTopTitle, WM_CLOSE, 0, 0);
+						SendMessage(hWndTopTitle, WM_CLOSE, 0, 0);
 						return;
 					}
 				}
@@ -158,7 +158,7 @@ namespace WindowsApplication1
 				gottextLen = GetWindowText(hWndAccessChildChild, sb, sb.Capacity);
 				if (gottextLen > 0) {
 					if ((Strings.InStr(sb.ToString(), "1.0.2より新しいファームウェアです。", CompareMethod.Binary) != 0)) {
-						var SendResult = SendMessage(hWndTopTitle, WM_CLOSE, 0, 0);
+						SendMessage(hWndTopTitle, WM_CLOSE, 0, 0);
 					}
 				}
 			} else {
@@ -218,7 +218,7 @@ namespace WindowsApplication1
 		if ((Label10.Text ?? "") != ("")) {
 			IntPtr objWindow = FindWindow("TVTest", null);
 			if (!objWindow.Equals(IntPtr.Zero)) {
-				var SendResult = SendMessage(objWindow, WM_CLOSE, 0, 0);
+				SendMessage(objWindow, WM_CLOSE, 0, 0);
 			}
 		}
 		

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Diagnostics;
@@ -31,7 +30,6 @@ namespace WindowsApplication1
 	[DllImport("user32.dll", EntryPoint = "GetWindowTextLength", CharSet = CharSet.Auto)]
 	static extern int GetWindowTextLength(IntPtr hwnd);
 
-	[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 	private void Button1_Click(object sender, System.EventArgs e)
 	{
 		NotifyIcon1.Visible = false;
@@ -183,7 +181,6 @@ namespace WindowsApplication1
 		WindowState = System.Windows.Forms.FormWindowState.Minimized;
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 	private void 終了XToolStripMenuItem_Click(object sender, System.EventArgs e)
 	{
 		NotifyIcon1.Visible = false;

@@ -119,7 +119,7 @@ namespace WindowsApplication1
 		}
 		
 		IntPtr hWndTopTitle;
-		IntPtr hWndAccessChildChild  ,hWndAccessChild;
+		IntPtr hWndAccessChildChild, hWndAccessChild;
 		int textLen;
 		hWndTopTitle = FindWindow(null, "警告");
 		if (!hWndTopTitle.Equals(IntPtr.Zero)) {
